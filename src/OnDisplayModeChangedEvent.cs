@@ -1,0 +1,7 @@
+namespace AxMPSLib
+{
+
+
+/// <summary>Delegate to handle _IPelvetraPlayerEvents_OnDisplayModeChangedEvent</summary>
+public delegate void _IPelvetraPlayerEvents_OnDisplayModeChangedEventHandler(object sender, _IPelvetraPlayerEvents_OnDisplayModeChangedEvent e);
+}

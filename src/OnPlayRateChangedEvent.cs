@@ -1,0 +1,7 @@
+namespace AxMPSLib
+{
+
+
+/// <summary>Delegate to handle _IPelvetraPlayerEvents_OnPlayRateChangedEvent</summary>
+public delegate void _IPelvetraPlayerEvents_OnPlayRateChangedEventHandler(object sender, _IPelvetraPlayerEvents_OnPlayRateChangedEvent e);
+}
