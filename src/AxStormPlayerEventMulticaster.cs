@@ -1,7 +1,6 @@
 namespace AxMPSLib
 {
     using System.Runtime.InteropServices;
-    using System;
 
     /// <summary>
     /// Handles event multicasting for connection points. Create an event 

@@ -1,8 +1,6 @@
 namespace AxMPSLib
 {
 
-    using System;
-
 
 /// <summary>Delegate to handle _IPelvetraPlayerEvents_OnPlayStatusChangeEvent</summary>
 public delegate void _IPelvetraPlayerEvents_OnPlayStatusChangeEventHandler(object sender, _IPelvetraPlayerEvents_OnPlayStatusChangeEvent e);
